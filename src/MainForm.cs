@@ -30,9 +30,8 @@ namespace MBII_ItemEditor
 
             // Set up sort column handeler
             ColumnSorter = new ListViewColumnSorter();
-            // The sorter starts with Order None, so Compare returns 0 for every pair and the file
-            // order is kept until a column header is clicked.
-            this.ItemListView.ListViewItemSorter = ColumnSorter;
+            // The sorter is attached to the list at the first column header click, so the file
+            // order is kept until then.
         }
         #endregion
 
@@ -49,7 +48,7 @@ namespace MBII_ItemEditor
 
             // Set the filters to null values
             cmbFilterCulture.Text = "none";
-            // Setting the culture text fires its TextChanged handler, which runs RefreshData.
+            // Setting the culture text selects that entry, and the selection change runs RefreshData.
             // Before a file is loaded the document has no Item elements, so the list comes out
             // empty.
             cmbFilterType.Text = "none";
@@ -142,6 +141,7 @@ namespace MBII_ItemEditor
             }
 
             // Perform the sort with these new sort options.
+            this.ItemListView.ListViewItemSorter = ColumnSorter;
             this.ItemListView.Sort();
         }
 
@@ -679,6 +679,11 @@ namespace MBII_ItemEditor
         {
             // ItemsList and ItemCount are rebuilt from the whole document on every refresh, not
             // only from the filtered rows. The double-click lookup searches them by id.
+            // The sorter is taken off while the rows are added, and sorts them once when it is put
+            // back.
+            var Sorter = ItemListView.ListViewItemSorter;
+            ItemListView.ListViewItemSorter = null;
+            ItemListView.BeginUpdate();
             ItemListView.Items.Clear();
 
             bool IsFiltered = false;
@@ -773,6 +778,9 @@ namespace MBII_ItemEditor
 
                 #endregion
             }
+
+            ItemListView.EndUpdate();
+            ItemListView.ListViewItemSorter = Sorter;
 
             return IsFiltered;
         }

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MBII_ItemEditor.Properties;
 using Xunit;
@@ -44,6 +45,26 @@ namespace MBII_ItemEditor.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        static string[] Ids(MainForm form)
+        {
+            return Rows(form).Select(row => row[3]).ToArray();
+        }
+
+        // ColumnClick and DoubleClick have no public trigger, so their protected raisers are called.
+        static void Raise(Control control, string method, object args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null)
+                .Invoke(control, new[] { args });
+        }
+
+        static void OpenItem(MainForm form, string id)
+        {
+            var list = Find<ListView>(form, "ItemListView");
+            list.SelectedItems.Clear();
+            list.Items.Cast<ListViewItem>().First(item => item.SubItems[3].Text == id).Selected = true;
+            Raise(list, "OnDoubleClick", System.EventArgs.Empty);
+        }
+
         static string[][] Rows(MainForm form)
         {
             return Find<ListView>(form, "ItemListView").Items.Cast<ListViewItem>()
@@ -66,6 +87,47 @@ namespace MBII_ItemEditor.Tests
 
             using (var form = OpenForm(Path.Combine(Path.GetTempPath(), "no_such_items.xml")))
                 Assert.Empty(Rows(form));
+        }
+    
+        [Fact]
+        public void CultureFilterListsOnlyThePickedCulture()
+        {
+            using (var form = OpenForm(WriteFile(ItemFile)))
+            {
+                var culture = Find<ComboBox>(form, "cmbFilterCulture");
+                culture.SelectedItem = "empire";
+                Assert.Equal(new[] { "sword_1" }, Ids(form));
+                culture.SelectedItem = "Empty (NA)";
+                Assert.Equal(new[] { "shield_1" }, Ids(form));
+                culture.SelectedItem = "none";
+                Assert.Equal(new[] { "sword_1", "shield_1", "axe_1" }, Ids(form));
+            }
+        }
+
+        [Fact]
+        public void ListKeepsFileOrderUntilAHeaderIsClickedThenSortsBothWays()
+        {
+            var ids = Enumerable.Range(0, 20).Select(i => ((i * 7) % 20).ToString()).ToArray();
+            string xml = "<Items>" + string.Concat(ids.Select(id =>
+                "<Item id=\"" + id + "\" name=\"Item " + id + "\" Type=\"Goods\" weight=\"1\"><C><S a=\"1\" /></C></Item>")) + "</Items>";
+            using (var form = OpenForm(WriteFile(xml)))
+            {
+                var list = Find<ListView>(form, "ItemListView");
+                Find<TextBox>(form, "txtName").Text = "item";
+                Assert.Equal(ids, Ids(form));
+
+                var ascending = ids.OrderBy(id => id, System.StringComparer.Ordinal).ToArray();
+                Raise(list, "OnColumnClick", new ColumnClickEventArgs(3));
+                Assert.Equal(ascending, Ids(form));
+                Assert.Equal("10", Ids(form)[2]);
+
+                Raise(list, "OnColumnClick", new ColumnClickEventArgs(3));
+                Assert.Equal(ascending.Reverse(), Ids(form));
+
+                // A refresh after a click keeps the chosen order.
+                Find<TextBox>(form, "txtName").Text = "";
+                Assert.Equal(ascending.Reverse(), Ids(form));
+            }
         }
     }
 }
