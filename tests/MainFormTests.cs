@@ -129,5 +129,109 @@ namespace MBII_ItemEditor.Tests
                 Assert.Equal(ascending.Reverse(), Ids(form));
             }
         }
+
+        [Fact]
+        public void NameSearchIgnoresCaseAndAnEmptyBoxListsAll()
+        {
+            using (var form = OpenForm(WriteFile(ItemFile)))
+            {
+                var name = Find<TextBox>(form, "txtName");
+                name.Text = "SWO";
+                Assert.Equal(new[] { "sword_1" }, Ids(form));
+                name.Text = "";
+                Assert.Equal(new[] { "sword_1", "shield_1", "axe_1" }, Ids(form));
+            }
+        }
+
+        [Fact]
+        public void OpeningAnItemFillsTheEditTabAndTheNextOneLocksWhatItLeftOpen()
+        {
+            using (var form = OpenForm(WriteFile(ItemFile)))
+            {
+                OpenItem(form, "sword_1");
+                Assert.Equal("tabEdit", Find<TabControl>(form, "tabControl").SelectedTab.Name);
+                Assert.Equal("Imperial Sword", Find<Label>(form, "lblName").Text);
+                Assert.Equal("1.5", Find<TextBox>(form, "txtWeight").Text);
+                var category = Find<TextBox>(form, "txtCategory");
+                Assert.True(category.Visible && category.ReadOnly && category.Text == "sword");
+                var difficulty = Find<TextBox>(form, "txtDifficulty");
+                Assert.True(difficulty.Visible && !difficulty.ReadOnly && difficulty.Text == "10");
+
+                var boxes = Enumerable.Range(0, 15).Select(i => Find<TextBox>(form, "txt_" + i.ToString("00"))).ToArray();
+                Assert.Equal("weapon_length", Find<Label>(form, "lbl_00").Text);
+                Assert.Equal(new[] { "90", "88", "blade", "1,2" }, boxes.Take(4).Select(box => box.Text));
+                Assert.Equal(new[] { false, false, true, true }, boxes.Take(4).Select(box => box.ReadOnly));
+                Assert.DoesNotContain(boxes.Skip(4), box => box.Visible);
+
+                OpenItem(form, "shield_1");
+                Assert.Equal("Round Shield", Find<Label>(form, "lblName").Text);
+                Assert.True(boxes[0].Visible && !boxes[0].ReadOnly && boxes[0].Text == "200");
+                Assert.True(boxes.Skip(1).All(box => !box.Visible && box.ReadOnly));
+                Assert.True(!category.Visible && category.ReadOnly && !difficulty.Visible && difficulty.ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void EditAllUnlocksEveryShownBoxUntilTheNextItem()
+        {
+            using (var form = OpenForm(WriteFile(ItemFile)))
+            {
+                OpenItem(form, "sword_1");
+                var editAll = Find<Button>(form, "bt_Edit");
+                editAll.PerformClick();
+                Assert.Equal("Here you go!", editAll.Text);
+                Assert.False(Find<TextBox>(form, "txt_02").ReadOnly);
+                Assert.False(Find<TextBox>(form, "txt_03").ReadOnly);
+                Assert.False(Find<TextBox>(form, "txtCategory").ReadOnly);
+                Assert.True(Find<TextBox>(form, "txt_04").ReadOnly);
+
+                OpenItem(form, "axe_1");
+                Assert.Equal("Let me edit them all!", editAll.Text);
+            }
+        }
+
+        [Fact]
+        public void SaveWritesOnlyEditableBoxesAndNothingBeforeAnItemIsOpened()
+        {
+            string path = WriteFile(ItemFile);
+            using (var form = OpenForm(path))
+            {
+                Find<TabControl>(form, "tabControl").SelectedTab = Find<TabPage>(form, "tabEdit");
+                Find<Button>(form, "btSave").PerformClick();
+                Assert.Equal(ItemFile, File.ReadAllText(path));
+
+                OpenItem(form, "sword_1");
+                Find<TextBox>(form, "txtWeight").Text = "2.5";
+                Find<TextBox>(form, "txt_00").Text = "95";
+                Find<TextBox>(form, "txt_02").Text = "typed";
+                Find<TextBox>(form, "txtCategory").Text = "typed";
+                Find<TextBox>(form, "txtDifficulty").Text = "12";
+                Find<Button>(form, "btSave").PerformClick();
+                string saved = File.ReadAllText(path);
+                Assert.Contains("weight=\"2.5\"", saved);
+                Assert.Contains("weapon_length=\"95\"", saved);
+                Assert.Contains("difficulty=\"12\"", saved);
+                Assert.DoesNotContain("typed", saved);
+
+                Find<Button>(form, "bt_Edit").PerformClick();
+                Find<TextBox>(form, "txtCategory").Text = "axe";
+                Find<Button>(form, "btSave").PerformClick();
+                Assert.Contains("item_category=\"axe\"", File.ReadAllText(path));
+            }
+        }
+
+        [Fact]
+        public void ClosingWritesTheFileInThePathBoxAndReopensItNextTime()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            var form = OpenForm(WriteFile(ItemFile));
+            Find<TextBox>(form, "txtLocation").Text = path;
+            form.Close();
+
+            Assert.Equal(path, Settings.Default.LocationPath);
+            Assert.True(File.Exists(path));
+            using (var next = new MainForm())
+                Assert.Equal(new[] { "sword_1", "shield_1", "axe_1" }, Ids(next));
+        }
     }
 }
