@@ -88,7 +88,7 @@ namespace MBII_ItemEditor.Tests
             using (var form = OpenForm(Path.Combine(Path.GetTempPath(), "no_such_items.xml")))
                 Assert.Empty(Rows(form));
         }
-    
+
         [Fact]
         public void CultureFilterListsOnlyThePickedCulture()
         {
