@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using System.Xml;
 
 namespace MBII_ItemEditor
 {
@@ -59,8 +60,16 @@ namespace MBII_ItemEditor
             // that case nothing is loaded and the list stays empty.
             if (File.Exists( txtLocation.Text ))
             {
-                // Load the data file in
-                this.RawData.Load( txtLocation.Text );
+                // Load the data file in. A file that fails to parse leaves the document empty, as a
+                // missing file does, so closing does not write over it.
+                try
+                {
+                    this.RawData.Load( txtLocation.Text );
+                }
+                catch (XmlException)
+                {
+                    this.RawData = new XmlDocument();
+                }
 
                 // Refresh the data listing
                 RefreshData();
@@ -74,12 +83,14 @@ namespace MBII_ItemEditor
 
 	    private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // On every close, the in-memory document is written over the file at this path,
-            // whether or not anything was edited. Then the path is stored for the next run.
+            // On every close with a file loaded, the in-memory document is written over the file at
+            // this path, whether or not anything was edited. Then the path is stored for the next run.
             if (txtLocation.Text != string.Empty)
             {
-                // Save any modified data before closing
-                RawData.Save(txtLocation.Text);
+                // Save any modified data before closing. An empty document, with no file loaded, is
+                // not written.
+                if (RawData.DocumentElement != null)
+                    RawData.Save(txtLocation.Text);
 
                 // Save the location of the item file upon exiting program.
                 MBII_ItemEditor.Properties.Settings.Default.LocationPath = txtLocation.Text;
@@ -99,12 +110,23 @@ namespace MBII_ItemEditor
 
             if ( dr == DialogResult.OK)
             {
-                // The new path goes into the text box before loading because both Load and later
-                // saves read the path from there.
-                txtLocation.Text = ofd.FileName.ToString();
+                // Load the selected data file into a new document. A file that fails to parse is
+                // reported, and the open document and its path stay as they were.
+                XmlDocument LoadedData = new XmlDocument();
+                try
+                {
+                    LoadedData.Load( ofd.FileName );
+                }
+                catch (XmlException ex)
+                {
+                    MessageBox.Show( ex.Message, btLocator.Text );
+                    return;
+                }
 
-                // Load the selected data file in
-                RawData.Load( txtLocation.Text );
+                // The new path goes into the text box with the loaded document because later saves
+                // read the path from there.
+                txtLocation.Text = ofd.FileName.ToString();
+                RawData = LoadedData;
 
                 // Refresh the data listing
                 RefreshData();
@@ -302,8 +324,8 @@ namespace MBII_ItemEditor
 
             // Only the first child of the item's first child is read. Its attributes, in document
             // order, fill boxes 00 to 14. Save writes back by the same index, so that order must
-            // not change between opening and saving.
-            if (SelectedNode.FirstChild.FirstChild != null)
+            // not change between opening and saving. An item with no child element shows no boxes.
+            if (SelectedNode.FirstChild != null && SelectedNode.FirstChild.FirstChild != null)
                 SelectedCount = SelectedNode.FirstChild.FirstChild.Attributes.Count;
 
             for (int i = 0; i < SelectedCount; i++) 

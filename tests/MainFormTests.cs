@@ -169,6 +169,14 @@ namespace MBII_ItemEditor.Tests
                 Assert.True(boxes.Skip(1).All(box => !box.Visible && box.ReadOnly));
                 Assert.True(!category.Visible && category.ReadOnly && !difficulty.Visible && difficulty.ReadOnly);
             }
+
+            // An item with no child element opens with no stat boxes.
+            using (var form = OpenForm(WriteFile("<Items><Item id=\"grain\" name=\"Grain\" Type=\"Goods\" weight=\"10\" /></Items>")))
+            {
+                OpenItem(form, "grain");
+                Assert.Equal("Grain", Find<Label>(form, "lblName").Text);
+                Assert.False(Find<TextBox>(form, "txt_00").Visible);
+            }
         }
 
         [Fact]
@@ -232,6 +240,18 @@ namespace MBII_ItemEditor.Tests
             Assert.True(File.Exists(path));
             using (var next = new MainForm())
                 Assert.Equal(new[] { "sword_1", "shield_1", "axe_1" }, Ids(next));
+
+            // With no file loaded, closing writes nothing: not for a saved path that is gone, nor over
+            // a saved file that fails to parse.
+            string missing = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            OpenForm(missing).Close();
+            Assert.False(File.Exists(missing));
+            string broken = "<Items><Item id=\"a\" name=\"A\" Type=\"Goods\" weight=\"1\" /></Items><Items>";
+            string brokenPath = WriteFile(broken);
+            var brokenForm = OpenForm(brokenPath);
+            Assert.Empty(Rows(brokenForm));
+            brokenForm.Close();
+            Assert.Equal(broken, File.ReadAllText(brokenPath));
         }
     }
 }
