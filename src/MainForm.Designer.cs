@@ -340,7 +340,7 @@ namespace MBII_ItemEditor
             this.cmbFilterCulture.Name = "cmbFilterCulture";
             this.cmbFilterCulture.Size = new System.Drawing.Size(154, 21);
             this.cmbFilterCulture.TabIndex = 6;
-            this.cmbFilterCulture.SelectedIndexChanged += new System.EventHandler(this.cmbFilterCulture_TextChanged);
+            this.cmbFilterCulture.SelectedIndexChanged += new System.EventHandler(this.cmbFilterCulture_SelectedIndexChanged);
             // 
             // label3
             // 

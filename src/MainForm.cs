@@ -564,7 +564,7 @@ namespace MBII_ItemEditor
             RefreshData();
         }
 
-        private void cmbFilterCulture_TextChanged(object sender, EventArgs e)
+        private void cmbFilterCulture_SelectedIndexChanged(object sender, EventArgs e)
         {
             RefreshData();
         }
