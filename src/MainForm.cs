@@ -125,7 +125,7 @@ namespace MBII_ItemEditor
 
                 // The new path goes into the text box with the loaded document because later saves
                 // read the path from there.
-                txtLocation.Text = ofd.FileName.ToString();
+                txtLocation.Text = ofd.FileName;
                 RawData = LoadedData;
 
                 // Refresh the data listing
